@@ -1,0 +1,85 @@
+using System;
+using System.Windows.Forms;
+using System.Text.RegularExpressions;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+
+namespace SolroNix.TalriTro
+{
+    /// <summary>
+    /// Drop-down whose cell range and sheet settings tie its value to a spreadsheet location.
+    /// Worksheet and Required are stored as given, with no range check.
+    /// </summary>
+    public class ExcelMappedComboBox : ComboBox
+    {
+        private string _CellRange;
+        private int _SheetNo;
+        private bool _required;
+
+        [Description("Worksheet Number")]
+        [Category("Excel")]
+        public int Worksheet
+        {
+            get
+            {
+                return this._SheetNo;
+            }
+            set
+            {
+                this._SheetNo = value;
+            }
+        }
+
+        [Description("Required")]
+        [Category("Excel")]
+        public bool Required
+        {
+            get
+            {
+                return this._required;
+            }
+            set
+            {
+                this._required = value;
+            }
+        }
+
+        [Description("Excel Worksheet Field Mapping")]
+        [Category("Excel")]
+        public string CellRange
+        {
+            get
+            {
+                return this._CellRange;
+            }
+            set
+            {
+                // Ignore empty values.
+                if (value == null || value == "") return;
+
+                // A blank or null value returns early and keeps the previous range, so a range can
+                // never be cleared once set.
+                string s = value;
+
+                // Parse the input into uniform cell boundaries.
+                Regex rx = new Regex(@"^[a-zA-Z]{1}\d+(:[a-zA-Z]{1}\d+\b)?");
+
+                 // Validate the new cell range.
+                Match m = rx.Match(s);
+                // The pattern is anchored only at the start, so trailing text is cut off:
+                // "b12:c40xyz" stores "b12:c40", and "b12:c" stores just "b12". Only single-letter
+                // columns match; "AA1" throws.
+                if (!m.Success)
+                {
+                    throw new ArgumentException();
+                }
+                else
+                {
+                    // Case is kept as typed, so "a1" and "A1" are stored differently.
+                    this._CellRange = m.Value;
+                    return;
+                }
+            }
+        }
+    }
+}
