@@ -83,3 +83,11 @@ namespace SolroNix.TalriTro
         }
     }
 }
+
+namespace SolroNix.TalriTro
+{
+    // Drop-down of a range of answers, mapped like ExcelMappedComboBox
+    public class RangeDropDown : ExcelMappedComboBox
+    {
+    }
+}

@@ -1,0 +1,147 @@
+using System;
+using System.Windows.Forms;
+
+namespace SolroNix.TalriTro
+{
+    /// <summary>
+    /// Grid column whose cells hold dates, edited with a DateTimePicker.
+    /// </summary>
+    public class CalendarColumn : DataGridViewColumn
+    {
+        public CalendarColumn() : base(new CalendarCell()) { }
+
+        public override DataGridViewCell CellTemplate
+        {
+            get { return base.CellTemplate; }
+            set
+            {
+                if (value != null && !value.GetType().IsAssignableFrom(typeof(CalendarCell)))
+                    throw new InvalidCastException("Must be a CalendarCell");
+                base.CellTemplate = value;
+            }
+        }
+    }
+
+    public class CalendarCell : DataGridViewTextBoxCell
+    {
+        public CalendarCell()
+            : base()
+        {
+            this.Style.Format = "d";   //short date format
+        }
+
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            CalendarEditingControl ctl = (CalendarEditingControl)DataGridView.EditingControl;
+            // A new row has no value yet and starts at today.
+            if (this.Value == null || this.Value == DBNull.Value)
+                ctl.Value = DateTime.Today;
+            else
+                ctl.Value = Convert.ToDateTime(this.Value);
+        }
+
+        public override Type EditType
+        {
+            get { return typeof(CalendarEditingControl); }
+        }
+
+        public override Type ValueType
+        {
+            get { return typeof(DateTime); }
+        }
+    }
+
+    class CalendarEditingControl : DateTimePicker, IDataGridViewEditingControl
+    {
+        private DataGridView dataGridView;
+        private bool valueChanged = false;
+        private int rowIndex;
+
+        public CalendarEditingControl()
+        {
+            this.Format = DateTimePickerFormat.Short;
+        }
+
+        public object EditingControlFormattedValue
+        {
+            get { return this.Value.ToShortDateString(); }
+            set
+            {
+                if (value is String)
+                    this.Value = DateTime.Parse((String)value);
+            }
+        }
+
+        public object GetEditingControlFormattedValue(DataGridViewDataErrorContexts context)
+        {
+            return EditingControlFormattedValue;
+        }
+
+        public void ApplyCellStyleToEditingControl(DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            this.Font = dataGridViewCellStyle.Font;
+        }
+
+        public int EditingControlRowIndex
+        {
+            get { return rowIndex; }
+            set { rowIndex = value; }
+        }
+
+        /// <summary>
+        /// The picker keeps the keys that move between its date parts.
+        /// </summary>
+        public bool EditingControlWantsInputKey(Keys key, bool dataGridViewWantsInputKey)
+        {
+            switch (key & Keys.KeyCode)
+            {
+                case Keys.Left:
+                case Keys.Up:
+                case Keys.Down:
+                case Keys.Right:
+                case Keys.Home:
+                case Keys.End:
+                case Keys.PageDown:
+                case Keys.PageUp:
+                    return true;
+                default:
+                    return !dataGridViewWantsInputKey;
+            }
+        }
+
+        public void PrepareEditingControlForEdit(bool selectAll)
+        {
+        }
+
+        public bool RepositionEditingControlOnValueChange
+        {
+            get { return false; }
+        }
+
+        public DataGridView EditingControlDataGridView
+        {
+            get { return dataGridView; }
+            set { dataGridView = value; }
+        }
+
+        public bool EditingControlValueChanged
+        {
+            get { return valueChanged; }
+            set { valueChanged = value; }
+        }
+
+        public Cursor EditingPanelCursor
+        {
+            get { return base.Cursor; }
+        }
+
+        protected override void OnValueChanged(EventArgs eventargs)
+        {
+            // Tells the grid the cell changed, so the new date is committed.
+            valueChanged = true;
+            this.EditingControlDataGridView.NotifyCurrentCellDirty(true);
+            base.OnValueChanged(eventargs);
+        }
+    }
+}
