@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace SolroNix.TalriTro
@@ -33,6 +34,7 @@ namespace SolroNix.TalriTro
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
             base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            EditingControlFix.Restore(this);
             CalendarEditingControl ctl = (CalendarEditingControl)DataGridView.EditingControl;
             // A new row has no value yet and starts at today.
             if (this.Value == null || this.Value == DBNull.Value)
@@ -142,6 +144,26 @@ namespace SolroNix.TalriTro
             valueChanged = true;
             this.EditingControlDataGridView.NotifyCurrentCellDirty(true);
             base.OnValueChanged(eventargs);
+        }
+    }
+
+    /// <summary>
+    /// Mono's DataGridViewTextBoxCell.InitializeEditingControl puts its own text box in as the
+    /// grid's editing control; this puts back a control of the cell's EditType. On .NET the
+    /// editing control is already of that type and nothing changes.
+    /// </summary>
+    static class EditingControlFix
+    {
+        static readonly PropertyInfo editingControlInternal = typeof(DataGridView).GetProperty("EditingControlInternal", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        public static void Restore(DataGridViewCell cell)
+        {
+            DataGridView dg = cell.DataGridView;
+            if (editingControlInternal == null || dg.EditingControl == null || dg.EditingControl.GetType() == cell.EditType)
+                return;
+            Control ctl = (Control)Activator.CreateInstance(cell.EditType);
+            ((IDataGridViewEditingControl)ctl).EditingControlDataGridView = dg;
+            editingControlInternal.SetValue(dg, ctl, null);
         }
     }
 }

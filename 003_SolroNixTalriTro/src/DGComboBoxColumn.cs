@@ -134,6 +134,7 @@ namespace SolroNix.TalriTro
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
             base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            EditingControlFix.Restore(this);
             // The grid reuses one editing control, so each newly edited cell takes it over and
             // replays its pending items and delegate.
             ctl = this.DataGridView.EditingControl as ComboBoxEditingControl;
