@@ -71,7 +71,8 @@ namespace SolroNix.TalriTro
     }
 
     /// <summary>
-    /// Holds items and the callback until an editing control exists, then hands them over.
+    /// Holds items and the callback until an editing control exists, then hands them over. Mono
+    /// disposes the editing control when an edit ends, and the next one gets them again.
     /// </summary>
     public class DGComboBoxCell : DataGridViewTextBoxCell
     {
@@ -109,7 +110,7 @@ namespace SolroNix.TalriTro
 
         public void SetDelegate(Delegate d)
         {
-            if (ctl != null)
+            if (ctl != null && !ctl.IsDisposed)
             {
                 ctl.PublicControl = d;
             }
@@ -118,7 +119,7 @@ namespace SolroNix.TalriTro
         }
         public void UpdateItems(ArrayList collection)
         {
-            if (ctl != null)
+            if (ctl != null && !ctl.IsDisposed)
             {
                 ctl.UpdateItems(collection);
             }
@@ -144,6 +145,9 @@ namespace SolroNix.TalriTro
                 ctl.UpdateItems(initCollection);
                 initCollection = null;
             }
+            // A cell the grid made from the template has no delegate yet; it takes its column's.
+            if (del == null)
+                del = GetParentColumn().ColumnDelegate;
             if (del != null)
             {
                 ctl.PublicControl = del;
@@ -267,6 +271,10 @@ namespace SolroNix.TalriTro
 
         public object GetEditingControlFormattedValue(DataGridViewDataErrorContexts context)
         {
+            // A new entry joins the list before the grid takes the value; Mono raises no Leave
+            // when the edit ends.
+            if (_dirty)
+                OnLeave(EventArgs.Empty);
             return EditingControlFormattedValue;
         }
 
