@@ -298,7 +298,7 @@ namespace SolroNix.APlan
             {
                 // F4 opens the drop-down as soon as a combo cell is entered. Any exception is
                 // swallowed so entering a cell is never interrupted.
-                if (ap_Plan[e.ColumnIndex, e.RowIndex].GetType().ToString().Contains("DataGridViewComboBoxCell"))
+                if (((DataGridView)sender)[e.ColumnIndex, e.RowIndex].GetType().ToString().Contains("DataGridViewComboBoxCell"))
                 { SendKeys.Send("{F4}"); }
             }
             catch { }

@@ -603,6 +603,9 @@ namespace SolroNix.APlan {
 			// The header is refreshed last, so it reflects any file the constructor loaded.
 			this.updateHeader();
 			this.updateHeaderPageDesc();
+			// The linked lists take the names of a start file, and filling the header is no edit.
+			LF.LoadFromForm( this );
+			_dirty = false;
 		}
 
 		/// <summary>
