@@ -24,6 +24,8 @@ namespace SolroNix.TalriTro
             string id = col.LinkId;
             if (!lists.ContainsKey(id))
                 lists[id] = new ArrayList();
+            if (!columns.Exists(c => c.DataGridView == col.DataGridView))
+                col.DataGridView.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(HandleEditingControlShowing);
             columns.Add(col);
             col.ColumnDelegate = new LinkedEntryHandler(delegate(object control, string text)
             {
@@ -43,6 +45,17 @@ namespace SolroNix.TalriTro
             foreach (DGComboBoxColumn col in columns)
                 if (col.DataGridView == sender)
                     push(col);
+        }
+
+        /// <summary>
+        /// A linked cell's editor gets the list as it opens: Mono makes a grid's new-row placeholder
+        /// anew when the grid is shown, without RowsAdded, so that cell missed the pushes.
+        /// </summary>
+        private void HandleEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            DGComboBoxColumn col = ((DataGridView)sender).CurrentCell.OwningColumn as DGComboBoxColumn;
+            if (columns.Contains(col))
+                push(col);
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using SolroNix.TalriTro;
@@ -46,6 +47,15 @@ namespace SolroNix.Tests
 			b.DataGridView[b.Index, added].Value = "Bolt";
 			lf.LoadFromForm(form);
 			Assert.Equal(new object[] { "Zeta", "Bolt" }, Items(a, 0).ToArray());
+
+			// Mono makes the new-row placeholder anew when the grid is shown, so its cell missed the
+			// pushes; its editor still gets the list.
+			form.Show();
+			DataGridView grid = b.DataGridView;
+			grid.CurrentCell = grid[b.Index, grid.NewRowIndex];
+			grid.BeginEdit(true);
+			Assert.Contains("Bolt", ((ComboBox)grid.EditingControl).Items.Cast<object>());
+			form.Dispose();
 		}
 	}
 }
