@@ -14,7 +14,7 @@ public class MappedControlTests
             OnKeyPress(press);
             return !press.Handled;
         }
-        public void Leave() { OnLeave(EventArgs.Empty); }
+        public void LeaveBox() { OnLeave(EventArgs.Empty); }
     }
 
     [Fact]
@@ -68,10 +68,10 @@ public class MappedControlTests
         Assert.True(money.Type(Keys.Back, '\b'));
 
         money.Text = "1234.5";
-        money.Leave();
+        money.LeaveBox();
         Assert.Equal("$1,234.50", money.Text);
         money.Text = "abc";
-        money.Leave();
+        money.LeaveBox();
         Assert.Equal("$0.00", money.Text);
     }
 }
