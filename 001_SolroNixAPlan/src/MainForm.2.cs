@@ -282,7 +282,7 @@ namespace SolroNix.APlan
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MainForm_FormClosing(sender, new System.Windows.Forms.FormClosingEventArgs(System.Windows.Forms.CloseReason.UserClosing, false));
+            // Application.Exit raises FormClosing, which asks about unsaved changes once.
             Application.Exit();
         }
 
