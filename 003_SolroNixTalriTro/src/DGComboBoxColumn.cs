@@ -145,9 +145,6 @@ namespace SolroNix.TalriTro
                 ctl.UpdateItems(initCollection);
                 initCollection = null;
             }
-            // A cell the grid made from the template has no delegate yet; it takes its column's.
-            if (del == null)
-                del = GetParentColumn().ColumnDelegate;
             if (del != null)
             {
                 ctl.PublicControl = del;
