@@ -543,6 +543,7 @@ namespace SolroNix.APlan {
 					if ( license.IsExpired ) {
 						MessageBox.Show("Your trial period has expired.");
 						Application.Exit();
+						return;
 					}
 				}
 			}
@@ -551,6 +552,7 @@ namespace SolroNix.APlan {
 			if ( !license.IsValid ) {
 				MessageBox.Show( "Invalid license." );
 				Application.Exit();
+				return;
 			}
 
 			// Dirty tracking is attached only here, after the constructor has already loaded
