@@ -101,6 +101,12 @@ namespace SolroNix.TalriTro
         public void DataGridView_RowsAdded(Object sender, DataGridViewRowsAddedEventArgs e)
         {
             DataGridView dg = (DataGridView)sender;
+            // A cell whose row was removed (Rows.Clear as a plan opens) has no column: it lets go.
+            if (this.ColumnIndex < 0)
+            {
+                dg.RowsAdded -= new DataGridViewRowsAddedEventHandler(DataGridView_RowsAdded);
+                return;
+            }
             DGComboBoxColumn dc = (DGComboBoxColumn)dg.Columns[this.ColumnIndex];
             SetDelegate(dc.ColumnDelegate);
             // Pushes the delegate to all rows so rows added later also get it.
