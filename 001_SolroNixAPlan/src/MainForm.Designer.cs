@@ -1691,6 +1691,7 @@ namespace SolroNix.APlan {
 			// 
 			// er2_Plan
 			// 
+			this.er2_Plan.AllowUserToAddRows = false;
 			this.er2_Plan.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
 			this.er2_Plan.BasedOnColumn = 0;
 			this.er2_Plan.BasedOnField = "er2_Status";
