@@ -557,8 +557,10 @@ namespace SolroNix.APlan {
 
 			// Dirty tracking is attached only here, after the constructor has already loaded
 			// startfile. That first load therefore happens before any of these handlers exist.
+			// The header only mirrors the pages, so filling it is no edit.
 			foreach ( Control c in this.Controls ) {
-				addDirtyHandler( c );				
+				if ( c != this.panel1 )
+					addDirtyHandler( c );				
 			}
 
 			DGComboBoxColumn comboCol;
