@@ -181,7 +181,7 @@ namespace SolroNix.APlan
             if (_dirty)
             {
                 // Yes saves before closing, No closes without saving, and Cancel keeps the form
-                // open.
+                // open; so does Yes when the plan was not saved after all.
                 switch (System.Windows.Forms.MessageBox.Show("Save changes before exiting?", "Account Strategy", System.Windows.Forms.MessageBoxButtons.YesNoCancel))
                 {
                     case DialogResult.Cancel:
@@ -191,6 +191,7 @@ namespace SolroNix.APlan
                     case DialogResult.Yes:
                         // save current dataset
                         SavetoolStripMenuItem1_Click(null, null);
+                        e.Cancel = _dirty;
                         break;
                     default:
                         break;
