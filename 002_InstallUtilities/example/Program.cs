@@ -5,7 +5,7 @@ using Microsoft.Win32;
 namespace InstallUtilities
 {
 	// Does setup's part for Installer1 and no more.
-	// Usage: install <product> <installDir> <InstallShortcut> <LaunchApp> | uninstall <product>
+	// Usage: install <product> <installDir> <InstallShortcut> <LaunchApp> [<user's name>] | uninstall <product>
 	class Program
 	{
 		static void Main(string[] args)
@@ -17,7 +17,8 @@ namespace InstallUtilities
 			{
 				RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\GalnoVan\" + args[1]);
 				key.SetValue("InstallDir", args[2]);
-				key.SetValue("Name", args[1]);
+				if (args.Length > 5)
+					key.SetValue("Name", args[5]);
 				key.Close();
 				installer.Context.Parameters["InstallShortcut"] = args[3];
 				installer.Context.Parameters["LaunchApp"] = args[4];
