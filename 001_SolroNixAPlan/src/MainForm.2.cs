@@ -299,8 +299,21 @@ namespace SolroNix.APlan
             {
                 // F4 opens the drop-down as soon as a combo cell is entered. Any exception is
                 // swallowed so entering a cell is never interrupted.
-                if (((DataGridView)sender)[e.ColumnIndex, e.RowIndex].GetType().ToString().Contains("DataGridViewComboBoxCell"))
-                { SendKeys.Send("{F4}"); }
+                DataGridView dg = (DataGridView)sender;
+                if (dg[e.ColumnIndex, e.RowIndex].GetType().ToString().Contains("DataGridViewComboBoxCell"))
+                {
+                    // Mono's grid begins the edit on F4 but leaves the list closed: there, once
+                    // the grid has entered the cell, the cell's combo box drops it down, if the
+                    // grid has the focus that F4 would go to.
+                    if (Type.GetType("Mono.Runtime") == null)
+                        SendKeys.Send("{F4}");
+                    else
+                        dg.BeginInvoke(new MethodInvoker(delegate
+                        {
+                            if (dg.Focused && dg.BeginEdit(false) && dg.EditingControl is ComboBox)
+                                ((ComboBox)dg.EditingControl).DroppedDown = true;
+                        }));
+                }
             }
             catch { }
         }

@@ -34,6 +34,11 @@ namespace SolroNix.TalriTro
         private bool _limit;
         private int _limitCount;
         private bool _required;
+        /// <summary>
+        /// Mono's grid takes a sent arrow key as a move to another cell, so there the Tab handling
+        /// sets the cell's editor and moves the current cell itself instead of sending keys.
+        /// </summary>
+        private static readonly bool mono = Type.GetType("Mono.Runtime") != null;
 
         [Category("Excel"), Description("Select the column this control is based on.")]
         public int BasedOnColumn
@@ -313,10 +318,13 @@ namespace SolroNix.TalriTro
                     // instead.
                     if (i < oComboboxCell.Items.Count && !keyData.ToString().Contains("Shift"))
                     {
-                        SendKeys.SendWait("{DOWN}");
+                        if (!mono)
+                            SendKeys.SendWait("{DOWN}");
 
                         oComboboxCell.Value = oComboboxCell.Items[i];
                         this.UpdateCellValue(oComboboxCell.ColumnIndex, oComboboxCell.RowIndex);
+                        if (mono)
+                            this.RefreshEdit();
                         return true;
                     }
                     else
@@ -327,15 +335,22 @@ namespace SolroNix.TalriTro
                             // moves left.
                             if (i > -1)
                             {
-                                SendKeys.SendWait("{UP}");
+                                if (!mono)
+                                    SendKeys.SendWait("{UP}");
                                 oComboboxCell.Value = oComboboxCell.Items[i];
+                                if (mono)
+                                    this.RefreshEdit();
                             }
                             // This kicks out of the combox after the first item (Index = 0)
+                            else if (mono)
+                                this.CurrentCell = this[Math.Max(oCell.ColumnIndex - 1, 0), oCell.RowIndex];
                             else if (i < 0)
                             {
                                 SendKeys.SendWait("{ESC}{LEFT}");
                             }
                         }
+                        else if (mono)
+                            this.CurrentCell = this[Math.Min(oCell.ColumnIndex + 1, ColumnCount - 1), oCell.RowIndex];
                         else
                         {
                             // This uses Send, not SendWait, so the keys are queued and not waited
