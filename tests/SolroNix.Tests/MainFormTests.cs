@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using SolroNix.APlan;
+using SolroNix.TalriTro;
 using Xunit;
 
 namespace SolroNix.Tests
@@ -16,35 +17,52 @@ namespace SolroNix.Tests
 		static T Field<T>(MainForm form, string name) => (T)F(name).GetValue(form);
 		static void Call(MainForm form, string name, params object[] args) => typeof(MainForm).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
 
-		// The type names of the dialogs cancelled while the last form opened.
+		// Tab (with modifiers) as the grid's ProcessCmdKey gets it.
+		static void Tab(DataGridView grid, Keys modifiers)
+		{
+			object[] args = { Message.Create(grid.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero), Keys.Tab | modifiers };
+			Assert.True((bool)typeof(ExcelMappedDataGridView).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, args));
+		}
+
+		// The type names of the dialogs answered since the last Answering began.
 		static List<string> dialogs = new List<string>();
 
-		// As the program joins it: construct, then Show raises Load and its licence gate. Every
-		// modal dialog (the trial's LicenseForm, a message box) is cancelled like a user.
-		static MainForm Open(string file, bool security)
+		// Every modal dialog that opens while act runs is answered like a user: a message box by
+		// messageBox, any other dialog with Cancel.
+		static void Answering(DialogResult messageBox, Action act)
 		{
 			dialogs.Clear();
-			EventHandler cancel = (o, e) => {
+			EventHandler answer = (o, e) => {
 				foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-					if (!(f is MainForm) && f.DialogResult != DialogResult.Cancel)
+					if (!(f is MainForm) && f.DialogResult == DialogResult.None)
 					{
 						dialogs.Add(f.GetType().Name);
-						f.DialogResult = DialogResult.Cancel;
+						f.DialogResult = f.GetType().Name == "MessageBoxForm" ? messageBox : DialogResult.Cancel;
 					}
 			};
-			Application.Idle += cancel;
+			Application.Idle += answer;
 			try
 			{
-				MainForm form = new MainForm(file);
-				if (security)
-					((SettingsBase)Field<object>(form, "s"))["Security"] = "True";
-				form.Show();
-				return form;
+				act();
 			}
 			finally
 			{
-				Application.Idle -= cancel;
+				Application.Idle -= answer;
 			}
+		}
+
+		// As the program joins it: construct, then Show raises Load and its licence gate. The
+		// trial's LicenseForm and any message box are cancelled.
+		static MainForm Open(string file, bool security)
+		{
+			MainForm form = null;
+			Answering(DialogResult.Cancel, () => {
+				form = new MainForm(file);
+				if (security)
+					((SettingsBase)Field<object>(form, "s"))["Security"] = "True";
+				form.Show();
+			});
+			return form;
 		}
 
 		[Fact]
@@ -76,6 +94,81 @@ namespace SolroNix.Tests
 			Assert.True(form.Visible);
 			form.Dispose();
 			File.Delete(file);
+		}
+
+		[Fact]
+		public void APlanOpensAfterAPageWithALinkedGridWasShown()
+		{
+			string a = Path.GetTempFileName(), b = Path.GetTempFileName();
+			string plan = "<plan><control name=\"excelMappedDataGridView3\"><row><cell col=\"0\">{0}</cell></row></control></plan>";
+			File.WriteAllText(a, string.Format(plan, "Ann"));
+			File.WriteAllText(b, string.Format(plan, "Bob"));
+			MainForm form = Open(a, false);
+			TabControl tabs = Field<TabControl>(form, "tabControl1");
+			DataGridView grid = Field<DataGridView>(form, "excelMappedDataGridView3");
+			tabs.SelectedIndex = 1;
+			grid.Refresh();
+			tabs.SelectedIndex = 0;
+
+			// What File > Open does with the chosen file.
+			new XmlSerializer().deserializeForm(form, b);
+			Assert.Equal("Bob", grid[0, 0].Value);
+			form.Dispose();
+			File.Delete(a);
+			File.Delete(b);
+		}
+
+		[Fact]
+		public void APageChangeIsNoEdit()
+		{
+			MainForm form = Open("", false);
+			TabControl tabs = Field<TabControl>(form, "tabControl1");
+			tabs.SelectedIndex = 1;
+			tabs.SelectedIndex = 0;
+			Assert.False(Field<bool>(form, "_dirty"));
+			form.Dispose();
+		}
+
+		[Fact]
+		public void YesThenCancellingTheFileNameKeepsTheEditedPlanOpen()
+		{
+			MainForm form = Open("", false);
+			Field<TextBox>(form, "txtOverview_0").Text = "Acme";
+			Answering(DialogResult.Yes, form.Close);
+			Assert.Equal(2, dialogs.Count);
+			Assert.False(form.IsDisposed);
+			Assert.True(Field<bool>(form, "_dirty"));
+			form.Dispose();
+		}
+
+		[Fact]
+		public void EnteringARangeCellOpensItsListAndTabStepsThroughItsItems()
+		{
+			MainForm form = Open("", false);
+			Field<TabControl>(form, "tabControl1").SelectedIndex = 6;
+			DataGridView plan = Field<DataGridView>(form, "ap_Plan");
+			plan.Focus();
+			plan.CurrentCell = plan[0, 2];
+			Application.DoEvents();
+			Assert.True(((ComboBox)plan.EditingControl).DroppedDown);
+
+			Tab(plan, Keys.None);
+			Tab(plan, Keys.None);
+			Assert.Equal("Discover", plan.EditingControl.Text);
+			Tab(plan, Keys.Shift);
+			Assert.Equal("Qualify", plan.EditingControl.Text);
+			// Past the last item Tab leaves the cell to the right, and before the first Shift+Tab
+			// to the left; the item stays.
+			for (int i = 0; i < 6; i++)
+				Tab(plan, Keys.None);
+			Assert.Equal(1, plan.CurrentCell.ColumnIndex);
+			Assert.Equal("Close", plan[0, 2].Value);
+			plan.CurrentCell = plan[4, 2];
+			Tab(plan, Keys.None);
+			Tab(plan, Keys.Shift);
+			Assert.Equal(3, plan.CurrentCell.ColumnIndex);
+			Assert.Equal("High", plan[4, 2].Value);
+			form.Dispose();
 		}
 
 		[Fact]
