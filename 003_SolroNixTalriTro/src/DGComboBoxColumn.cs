@@ -135,7 +135,19 @@ namespace SolroNix.TalriTro
         protected override void OnEnter(int rowIndex, bool throughMouseClick) //Automatically puts the combobox into edit mode without having to double click
         {
             // Sends F2 to the grid so entering the cell opens the editor without a double click.
-            SendKeys.SendWait("{F2}");
+            // Mono types a sent F2 into the cell as a character: there, once the grid has entered
+            // the cell, it begins the edit itself, if the grid has the focus that F2 would go to.
+            if (Type.GetType("Mono.Runtime") == null)
+                SendKeys.SendWait("{F2}");
+            else
+            {
+                DataGridView dg = this.DataGridView;
+                dg.BeginInvoke(new MethodInvoker(delegate
+                {
+                    if (dg.Focused && dg.CurrentCell == this)
+                        dg.BeginEdit(false);
+                }));
+            }
             base.OnEnter(rowIndex, throughMouseClick);
         }
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)

@@ -172,6 +172,21 @@ namespace SolroNix.Tests
 		}
 
 		[Fact]
+		public void EnteringANameCellOpensItsEditorWithNothingTyped()
+		{
+			MainForm form = Open("", false);
+			Field<TabControl>(form, "tabControl1").SelectedIndex = 1;
+			DataGridView grid = Field<DataGridView>(form, "excelMappedDataGridView3");
+			grid.Rows.Add("Alice Smith", "CFO");
+			grid.Focus();
+			grid.CurrentCell = grid[0, 1];
+			Application.DoEvents();
+			Assert.True(grid.IsCurrentCellInEditMode);
+			Assert.Equal("", grid.EditingControl.Text);
+			form.Dispose();
+		}
+
+		[Fact]
 		public void WithoutSecurityNextAndPagesMoveAndTheHeaderFollows()
 		{
 			MainForm form = Open("", false);
