@@ -250,6 +250,10 @@ namespace SolroNix.APlan
                 t.Disposed += new EventHandler (About_Disposed);
                 helpScreen = t;
             }
+            // Mono takes an open box behind the main window as already active, so Focus leaves it
+            // there: hiding it first brings it to the front as it is shown again.
+            else if (Type.GetType("Mono.Runtime") != null)
+                helpScreen.Hide();
             helpScreen.Show();
             helpScreen.Focus();
         }
