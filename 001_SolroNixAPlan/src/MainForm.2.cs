@@ -235,9 +235,12 @@ namespace SolroNix.APlan
         }
         private void Finish_Click(object sender, EventArgs e)
         {
-            // The unsaved-changes prompt runs before fm.save completes the plan.
-            MainForm_FormClosing(sender, new System.Windows.Forms.FormClosingEventArgs(System.Windows.Forms.CloseReason.UserClosing, false));
-            fm.save(tabControl1, _TYPE);
+            // The unsaved-changes prompt runs before fm.save completes the plan; its Cancel, or
+            // Yes with the plan still unsaved, stops the plan from being completed.
+            System.Windows.Forms.FormClosingEventArgs closing = new System.Windows.Forms.FormClosingEventArgs(System.Windows.Forms.CloseReason.UserClosing, false);
+            MainForm_FormClosing(sender, closing);
+            if (!closing.Cancel)
+                fm.save(tabControl1, _TYPE);
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
