@@ -31,12 +31,12 @@ namespace SolroNix.TalriTro
                 string s = value;
 
                 // Parse the input into uniform cell boundaries.
-                Regex rx = new Regex(@"^[a-zA-Z]{1}\d+(:[a-zA-Z]{1}\d+\b)?");
+                Regex rx = new Regex(@"^[a-zA-Z]{1,3}\d+(:[a-zA-Z]{1,3}\d+)?$");
 
                 // Validate the new cell range.
                 Match m = rx.Match(s);
-                // The match is anchored only at the start. Trailing characters are dropped rather
-                // than rejected, and multi-letter columns such as "AB5" throw ArgumentException.
+                // The whole input must match: trailing characters throw ArgumentException, and
+                // columns of up to three letters such as "AB5" are taken.
                 if (!m.Success)
                 {
                     throw new ArgumentException();

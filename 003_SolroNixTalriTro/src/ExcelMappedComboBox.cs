@@ -62,13 +62,12 @@ namespace SolroNix.TalriTro
                 string s = value;
 
                 // Parse the input into uniform cell boundaries.
-                Regex rx = new Regex(@"^[a-zA-Z]{1}\d+(:[a-zA-Z]{1}\d+\b)?");
+                Regex rx = new Regex(@"^[a-zA-Z]{1,3}\d+(:[a-zA-Z]{1,3}\d+)?$");
 
                  // Validate the new cell range.
                 Match m = rx.Match(s);
-                // The pattern is anchored only at the start, so trailing text is cut off:
-                // "b12:c40xyz" stores "b12:c40", and "b12:c" stores just "b12". Only single-letter
-                // columns match; "AA1" throws.
+                // The whole input must match, so "b12:c40xyz" and "b12:c" throw; columns of up
+                // to three letters match, so "AA1" is taken.
                 if (!m.Success)
                 {
                     throw new ArgumentException();

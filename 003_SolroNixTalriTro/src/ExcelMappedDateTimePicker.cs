@@ -46,9 +46,9 @@ namespace SolroNix.TalriTro
              {
                  // Null or empty input is ignored and the previous mapping kept.
                  if (value == null | value == "") return;
-                 // One column letter and a row number, optionally ":" and another; only the
-                 // matched prefix is stored, so "A1xyz" is kept as "A1".
-                 System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(@"^[a-zA-Z]{1}\d+(:[a-zA-Z]{1}\d+\b)?");
+                 // One to three column letters and a row number, optionally ":" and another;
+                 // anything else, such as "A1xyz", is rejected.
+                 System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(@"^[a-zA-Z]{1,3}\d+(:[a-zA-Z]{1,3}\d+)?$");
                  System.Text.RegularExpressions.Match m = r.Match(value);
                  if (!m.Success) throw new System.ArgumentException();
                  _CellRange = m.Value;

@@ -37,7 +37,7 @@ namespace SolroNix.Tests
 		}
 
 		[Fact]
-		public void CellRangeKeepsTheValidPrefixAndRejectsOthers()
+		public void CellRangeTakesWholeRangesAndRejectsOthers()
 		{
 			ExcelMappedTextBox text = new ExcelMappedTextBox();
 			ExcelMappedDateTimePicker picker = new ExcelMappedDateTimePicker();
@@ -47,11 +47,14 @@ namespace SolroNix.Tests
 			Func<string>[] getters = { () => text.CellRange, () => picker.CellRange, () => combo.CellRange, () => column.CellRange };
 			for (int i = 0; i < setters.Length; i++)
 			{
-				setters[i]("b12:c40 x");
+				setters[i]("b12:c40");
 				Assert.Equal("b12:c40", getters[i]());
+				setters[i]("AA1:xfd40");
+				Assert.Equal("AA1:xfd40", getters[i]());
 				setters[i]("");
-				Assert.Equal("b12:c40", getters[i]());
-				Assert.Throws<ArgumentException>(() => setters[i]("AA1"));
+				Assert.Throws<ArgumentException>(() => setters[i]("b12:c40 x"));
+				Assert.Throws<ArgumentException>(() => setters[i]("b12:c"));
+				Assert.Equal("AA1:xfd40", getters[i]());
 			}
 		}
 
