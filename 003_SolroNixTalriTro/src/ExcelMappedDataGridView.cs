@@ -173,9 +173,8 @@ namespace SolroNix.TalriTro
         }
 
         /// <summary>
-        /// Returns the non-empty text of column idx from top to bottom. The first row whose cell
-        /// Value is null, which usually includes the new-row placeholder, throws. The catch
-        /// swallows that, so the list stops at that row. A bad idx returns an empty list.
+        /// Returns the non-empty text of column idx from top to bottom; cells whose Value is null,
+        /// such as the new-row placeholder's, are skipped. A bad idx returns an empty list.
         /// </summary>
         public List<string> getColumnValues(int idx)
         {
@@ -185,7 +184,7 @@ namespace SolroNix.TalriTro
             {
                 foreach (DataGridViewRow itm in Rows)
                 {
-                    if (itm.Cells[idx].Value.ToString() != "")
+                    if (itm.Cells[idx].Value != null && itm.Cells[idx].Value.ToString() != "")
                     {
                         v.Add(itm.Cells[idx].Value.ToString());
                     }
@@ -207,9 +206,8 @@ namespace SolroNix.TalriTro
                 // rwCnt starts at 1 and is compared to Rows.Count, so the last row, usually the
                 // new-row placeholder, is skipped in the first two branches.
                 int rwCnt = 1;
-                // This cast throws InvalidCastException when the grid is not placed directly on a
-                // TabPage.
-                TabPage Parent = (TabPage)this.Parent;
+                // Parent is null when the grid is not placed directly on a TabPage.
+                TabPage Parent = this.Parent as TabPage;
                 int cnt = this.Rows.Count;
                 foreach (DataGridViewRow row in this.Rows)
                 {
@@ -332,8 +330,8 @@ namespace SolroNix.TalriTro
                         if (keyData.ToString().Contains("Shift"))
                         {
                             // Shift+Tab steps back. Going below index 0 escapes the drop-down and
-                            // moves left.
-                            if (i > -1)
+                            // moves left; an empty list has no item to step to.
+                            if (i > -1 && i < oComboboxCell.Items.Count)
                             {
                                 if (!mono)
                                     SendKeys.SendWait("{UP}");

@@ -117,6 +117,8 @@ namespace SolroNix.Tests
 			TabControl tc = Pages(new Control[] { source, money, date, people }, new Control[] { copy, moneyCopy, dateCopy, plans });
 			Form form = tc.FindForm();
 			people.Rows.Add("Ann", "CEO");
+			// A row whose name is not filled in is skipped; the rows below it still count.
+			people.Rows.Add(null, "COO");
 			people.Rows.Add("Bob", "CFO");
 			plans.Rows.Add(3);
 			plans.Rows[0].Cells[1].Value = "lunch";
@@ -154,10 +156,16 @@ namespace SolroNix.Tests
 		[Fact]
 		public void GridInputDependsOnLimitAndBasedOnField()
 		{
-			ExcelMappedDataGridView open = Grid("A", "B"), limited = Grid("A", "B"), based = Grid("A", "B");
+			ExcelMappedDataGridView open = Grid("A", "B"), limited = Grid("A", "B"), based = Grid("A", "B"), boxed = Grid("A");
 			limited.limit = true;
 			based.limit = true; based.BasedOnField = "x";
-			Pages(new Control[] { open, limited, based });
+			GroupBox box = new GroupBox();
+			box.Controls.Add(boxed);
+			Pages(new Control[] { open, limited, based, box });
+
+			// A grid in a GroupBox, not directly on its page, is checked as well.
+			boxed.Rows.Add("a");
+			Assert.True(boxed.hasInput);
 
 			open.Rows.Add("a", "b");
 			Assert.True(open.hasInput);
