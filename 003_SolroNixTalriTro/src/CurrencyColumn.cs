@@ -146,11 +146,11 @@ namespace SolroNix.TalriTro
                     strValue = this.Value.ToString();
                 else
                     return 0;
-                // Only a leading dollar sign is stripped; other currency symbols are left to
-                // NumberStyles.Currency with the current culture.
+                // Only the dollar sign is stripped, wherever it stands, as in "($5.00)"; other
+                // currency symbols are left to NumberStyles.Currency with the current culture.
                 if (strValue.Contains("$"))
                 {
-                    strValue = strValue.Substring(1, strValue.Length - 1);
+                    strValue = strValue.Remove(strValue.IndexOf("$"), 1);
                 }
                 // A failed parse leaves outResult at zero, so bad text reads as 0.
                 decimal.TryParse(strValue, NumberStyles.Currency, null, out outResult);

@@ -87,7 +87,7 @@ namespace SolroNix.TalriTro
                 string strValue = this.Text;
                 if (strValue.Contains("$"))
                 {
-                    strValue = strValue.Substring(1, strValue.Length - 1);
+                    strValue = strValue.Remove(strValue.IndexOf("$"), 1);
                 }
                 decimal.TryParse(strValue, NumberStyles.Currency, null, out outResult);
                 return outResult;
