@@ -404,10 +404,10 @@ namespace SolroNix.TalriTro
             }
             set
             {
-                // Any text set is added to the list and selected, so the list can grow with each
-                // new value.
+                // Any text set but an empty one is added to the list and selected, so the list can
+                // grow with each new value.
                 base.Text = value;
-                if (this.Items.Contains(value) == false)
+                if (value != "" && this.Items.Contains(value) == false)
                 {
                     Items.Add(value);
                     this.SelectedIndex = Items.IndexOf(value);
