@@ -45,6 +45,7 @@ namespace InstallUtilities
 			productName = Context.Parameters["ProductName"];
 			RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\GalnoVan\" + productName);
 			installDir = key.GetValue("InstallDir").ToString();
+			key.Close();
 			string desktopFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory);
 			// The shortcut is found by the raw ProductName, so it matches only if the name is
 			// spelled as at install.
@@ -74,6 +75,7 @@ namespace InstallUtilities
 			// casing of the product name finds the same key.
 			RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\GalnoVan\" + shortcutName);
 			installDir = key.GetValue("InstallDir").ToString();
+			key.Close();
 			checkCreateShortcut();
 			checkLaunchApp();
 		}
