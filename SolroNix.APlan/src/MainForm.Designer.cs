@@ -12,11 +12,11 @@ namespace SolroNix.APlan {
 			this.openToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
 			this.SavetoolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
 			this.saveAsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.exportToExcelToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
 			this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.pDFHelpFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.helpTopicsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
 			this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.panel1 = new System.Windows.Forms.Panel();
@@ -239,7 +239,7 @@ namespace SolroNix.APlan {
 			this.openToolStripMenuItem1,
 			this.SavetoolStripMenuItem1,
 			this.saveAsToolStripMenuItem,
-			this.openToolStripMenuItem,
+			this.exportToExcelToolStripMenuItem,
 			this.toolStripSeparator2,
 			this.exitToolStripMenuItem});
 			this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
@@ -263,11 +263,11 @@ namespace SolroNix.APlan {
 			this.saveAsToolStripMenuItem.Text = "Save &As...";
 			this.saveAsToolStripMenuItem.Click += new System.EventHandler(this.saveAsToolStripMenuItem_Click);
 			// 
-			// openToolStripMenuItem
+			// exportToExcelToolStripMenuItem
 			// 
-			this.openToolStripMenuItem.Name = "openToolStripMenuItem";
-			this.openToolStripMenuItem.Text = "&Export to Excel";
-			this.openToolStripMenuItem.Click += new System.EventHandler(this.openToolStripMenuItem_Click);
+			this.exportToExcelToolStripMenuItem.Name = "exportToExcelToolStripMenuItem";
+			this.exportToExcelToolStripMenuItem.Text = "&Export to Excel";
+			this.exportToExcelToolStripMenuItem.Click += new System.EventHandler(this.exportToExcelToolStripMenuItem_Click);
 			// 
 			// toolStripSeparator2
 			// 
@@ -282,17 +282,17 @@ namespace SolroNix.APlan {
 			// helpToolStripMenuItem
 			// 
 			this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-			this.pDFHelpFileToolStripMenuItem,
+			this.helpTopicsToolStripMenuItem,
 			this.toolStripSeparator1,
 			this.aboutToolStripMenuItem});
 			this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
 			this.helpToolStripMenuItem.Text = "&Help";
 			// 
-			// pDFHelpFileToolStripMenuItem
+			// helpTopicsToolStripMenuItem
 			// 
-			this.pDFHelpFileToolStripMenuItem.Name = "pDFHelpFileToolStripMenuItem";
-			this.pDFHelpFileToolStripMenuItem.Text = "Help &Topics";
-			this.pDFHelpFileToolStripMenuItem.Click += new System.EventHandler(this.pDFHelpFileToolStripMenuItem_Click);
+			this.helpTopicsToolStripMenuItem.Name = "helpTopicsToolStripMenuItem";
+			this.helpTopicsToolStripMenuItem.Text = "Help &Topics";
+			this.helpTopicsToolStripMenuItem.Click += new System.EventHandler(this.helpTopicsToolStripMenuItem_Click);
 			// 
 			// toolStripSeparator1
 			// 

@@ -267,7 +267,7 @@ namespace SolroNix.APlan
             helpScreen = null;
         }
 
-        private void pDFHelpFileToolStripMenuItem_Click(object sender, EventArgs e)
+        private void helpTopicsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             OpenHelpFile("index");
         }

@@ -193,7 +193,7 @@ namespace SolroNix.APlan {
 		private System.Windows.Forms.Label label82;
 		private System.Windows.Forms.MenuStrip menuStrip1;
 		private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem exportToExcelToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
 		private System.Windows.Forms.TabPage tabPage18;
 		private SolroNix.TalriTro.ExcelMappedTextBox excelMappedTextBox9;
@@ -292,7 +292,7 @@ namespace SolroNix.APlan {
 		private System.Windows.Forms.Button button6;
 		private System.Windows.Forms.Button button5;
 		private System.Windows.Forms.Button button4;
-		private System.Windows.Forms.ToolStripMenuItem pDFHelpFileToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem helpTopicsToolStripMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
 		private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
@@ -444,9 +444,9 @@ namespace SolroNix.APlan {
       
 #region File Menu Item Handlers
 		/// <summary>
-		/// Despite its name, this handler passes the tab control and _TYPE to fm.save.
+		/// Exports the plan: passes the tab control and _TYPE to fm.save.
 		/// </summary>
-		private void openToolStripMenuItem_Click(object sender, EventArgs e)
+		private void exportToExcelToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			this.fm.save( this.tabControl1, this._TYPE );
 		}
