@@ -595,7 +595,7 @@ namespace SolroNix.APlan {
       // Both handlers run on every tab change, in the order they are subscribed here. Reordering
       // these lines changes which one sees the change first.
       this.tabControl1.Selecting += new TabControlCancelEventHandler( this.tabControl1_Selecting );
-      this.tabControl1.Selecting += new TabControlCancelEventHandler( this.tabControl1_Selecting2 );
+      this.tabControl1.Selecting += new TabControlCancelEventHandler( this.tabControl1_SelectingPullData );
 			// The grids are initialised after the event wiring above. Opening a file repeats this
 			// call, because loading replaces grid contents.
 			fm.InitDataGrids( this.tabControl1 );
@@ -613,11 +613,11 @@ namespace SolroNix.APlan {
 		}
 
 		/// <summary>
-		/// SelectedIndex is read while Selecting is still being raised, so it still holds the tab
-		/// being left, not the one being selected.
+		/// While Selecting is raised, SelectedIndex already holds the tab being selected, so the
+		/// page being entered pulls its values.
 		/// </summary>
-		public void tabControl1_Selecting2( object sender, TabControlCancelEventArgs e ) {
-			this.fm.tabControl1_Selecting2_Helper( this.tabControl1.SelectedIndex, this.tabControl1, this );
+		public void tabControl1_SelectingPullData( object sender, TabControlCancelEventArgs e ) {
+			this.fm.pullData( this.tabControl1.SelectedIndex, this.tabControl1, this );
 		}
 	}
 #endregion

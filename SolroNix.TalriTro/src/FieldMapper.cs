@@ -251,11 +251,11 @@ namespace SolroNix.TalriTro
             int i = 0;
             // Only direct children of each page are copied; controls inside GroupBoxes are not.
             for (i = 0; i < tabControl1.TabPages.Count-1; i++) //Ignore the last tab
-                tabControl1_Selecting2_Helper(i, tabControl1, form);
+                pullData(i, tabControl1, form);
         }
 
 
-        public void tabControl1_Selecting2_Helper(int page, TabControl tabControl1, Form form)
+        public void pullData(int page, TabControl tabControl1, Form form)
         {
             foreach (Control ctrl in tabControl1.TabPages[page].Controls)
             {

@@ -123,7 +123,7 @@ namespace SolroNix.Tests
 			plans.Rows.Add(3);
 			plans.Rows[0].Cells[1].Value = "lunch";
 
-			new FieldMapper().tabControl1_Selecting2_Helper(1, tc, form);
+			new FieldMapper().pullData(1, tc, form);
 			Assert.Equal("Acme", copy.Text);
 			Assert.Equal("$5.00", moneyCopy.Text);
 			Assert.Equal(new DateTime(2025, 1, 2), dateCopy.Value);
