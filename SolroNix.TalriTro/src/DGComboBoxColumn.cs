@@ -118,7 +118,7 @@ namespace SolroNix.TalriTro
         {
             if (ctl != null && !ctl.IsDisposed)
             {
-                ctl.PublicControl = d;
+                ctl.ColumnDelegate = d;
             }
             else //get the combobox to update if user adds/deletes rows
                 del = d;
@@ -165,7 +165,7 @@ namespace SolroNix.TalriTro
             }
             if (del != null)
             {
-                ctl.PublicControl = del;
+                ctl.ColumnDelegate = del;
             }
             if (this.Value != null)
                 ctl.Text = this.Value.ToString();
@@ -202,17 +202,17 @@ namespace SolroNix.TalriTro
         private int rowIndex;
 
         private DGComboBoxCell parentcell;
-        public Delegate _pc=null;
+        public Delegate _columnDelegate=null;
 
         public DGComboBoxCell ParentCell
         {
             get { return parentcell; }
             set { parentcell = value; }
         }
-        public Delegate PublicControl
+        public Delegate ColumnDelegate
         {
-            get { return _pc; }
-            set { _pc = value; }
+            get { return _columnDelegate; }
+            set { _columnDelegate = value; }
         }
         public DGComboBoxColumn GetCellColumn()
         {
@@ -367,7 +367,7 @@ namespace SolroNix.TalriTro
         #endregion
 
         /// <summary>
-        /// A new entry invokes PublicControl with this control and the text, then the selection is
+        /// A new entry invokes ColumnDelegate with this control and the text, then the selection is
         /// rebuilt from the text and written back to the cell.
         /// </summary>
         protected override void OnLeave(EventArgs e)
@@ -375,8 +375,8 @@ namespace SolroNix.TalriTro
             if (_dirty)
             {
                 _dirty = false;
-                if (PublicControl!=null && Text!="") //get the combobox to update if user adds/deletes rows
-                    this.Invoke(PublicControl, new object[] { this, Text });
+                if (ColumnDelegate!=null && Text!="") //get the combobox to update if user adds/deletes rows
+                    this.Invoke(ColumnDelegate, new object[] { this, Text });
             }
             else if (this.SelectedIndex > -1 && Items.Count>0)
                 Text = Items[this.SelectedIndex].ToString();
