@@ -84,9 +84,9 @@ namespace SolroNix.APlan
         {
             string text = "";
             // A tab with no entry in TabPageDesc shows an empty description.
-            if (tabControl1.SelectedIndex < s.TabPageDesc.Count)
+            if (tabControl1.SelectedIndex < settings.TabPageDesc.Count)
             {
-                text = s.TabPageDesc[tabControl1.SelectedIndex];
+                text = settings.TabPageDesc[tabControl1.SelectedIndex];
             }
             char[] c = text.ToCharArray();
             HeaderPageDesc.Text = "";

@@ -31,7 +31,7 @@ namespace SolroNix.APlan {
 		private int _preIndex;
 		private FieldMapper fm;
 
-		private SolroNix.APlan.Properties.Settings s = new SolroNix.APlan.Properties.Settings();
+		private SolroNix.APlan.Properties.Settings settings = new SolroNix.APlan.Properties.Settings();
 
 		private SolroNix.TalriTro.LinkedFields LF;
 
@@ -381,7 +381,7 @@ namespace SolroNix.APlan {
 		/// </summary>
 		public bool Security {
 			get {
-				return s.Security == Boolean.TrueString;
+				return settings.Security == Boolean.TrueString;
 			}
 		}
 

@@ -59,7 +59,7 @@ namespace SolroNix.Tests
 			Answering(DialogResult.Cancel, () => {
 				form = new MainForm(file);
 				if (security)
-					((SettingsBase)Field<object>(form, "s"))["Security"] = "True";
+					((SettingsBase)Field<object>(form, "settings"))["Security"] = "True";
 				form.Show();
 			});
 			return form;
