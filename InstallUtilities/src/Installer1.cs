@@ -41,8 +41,7 @@ namespace InstallUtilities
 		public override void Uninstall(IDictionary savedState)
 		{
 			base.Uninstall(savedState);
-			string productName = "";
-			productName = Context.Parameters["ProductName"];
+			string productName = Context.Parameters["ProductName"];
 			RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\GalnoVan\" + productName);
 			installDir = key.GetValue("InstallDir").ToString();
 			key.Close();

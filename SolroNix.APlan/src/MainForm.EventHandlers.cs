@@ -249,9 +249,8 @@ namespace SolroNix.APlan
             // is disposed.
             if (helpScreen == null)
             {
-                Help_About t = new Help_About();
-                t.Disposed += new EventHandler (About_Disposed);
-                helpScreen = t;
+                helpScreen = new Help_About();
+                helpScreen.Disposed += new EventHandler (About_Disposed);
             }
             // Mono takes an open box behind the main window as already active, so Focus leaves it
             // there: hiding it first brings it to the front as it is shown again.
@@ -297,7 +296,7 @@ namespace SolroNix.APlan
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Topics are numbered from 1, so the third tab (index 2) opens "/3.html".
-            OpenHelpFile((tabControl1.SelectedIndex + 1).ToString() + "");
+            OpenHelpFile((tabControl1.SelectedIndex + 1).ToString());
         }
 
         private void DataGrid_CellEnter(object sender, DataGridViewCellEventArgs e)

@@ -418,7 +418,7 @@ namespace SolroNix.APlan {
 					_dirty = false;
 					this.ControlText_Changed( null, null );
 				} catch ( Exception er ) {
-					MessageBox.Show( "An error occurred trying to open the file " + this._currentFile + ": \n\n" + er.Message.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error );
+					MessageBox.Show( "An error occurred trying to open the file " + this._currentFile + ": \n\n" + er.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error );
 				}
 			}	
 		}
@@ -482,7 +482,7 @@ namespace SolroNix.APlan {
 					// what InitDataGrids set up at startup.
 					this.fm.InitDataGrids( this.tabControl1 );					
 				} catch (Exception er) {
-					MessageBox.Show( "An error occurred trying to open the file " + this.openFileDialog1.FileName + ": \n\n" + er.Message.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error );
+					MessageBox.Show( "An error occurred trying to open the file " + this.openFileDialog1.FileName + ": \n\n" + er.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error );
 				}
 			}
 			// This runs even when the dialog is cancelled or loading fails, so linked fields

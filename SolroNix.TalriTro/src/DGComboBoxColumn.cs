@@ -264,7 +264,7 @@ namespace SolroNix.TalriTro
                 // An integer is taken as an item index, not as text.
                 if (value is Int32)
                 {
-                    this.SelectedIndex = Convert.ToInt32(value.ToString(), 10);
+                    this.SelectedIndex = (int)value;
                     return;
                 }
                 if (value is String)

@@ -28,13 +28,12 @@ namespace SolroNix.TalriTro
                 if (value == null || value == "") return;
 
                 // Empty input is ignored, so the old range stays in place.
-                string s = value;
 
                 // Parse the input into uniform cell boundaries.
                 Regex rx = new Regex(@"^[a-zA-Z]{1,3}\d+(:[a-zA-Z]{1,3}\d+)?$");
 
                 // Validate the new cell range.
-                Match m = rx.Match(s);
+                Match m = rx.Match(value);
                 // The whole input must match: trailing characters throw ArgumentException, and
                 // columns of up to three letters such as "AB5" are taken.
                 if (!m.Success)

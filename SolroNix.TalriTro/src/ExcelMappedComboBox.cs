@@ -59,13 +59,12 @@ namespace SolroNix.TalriTro
 
                 // A blank or null value returns early and keeps the previous range, so a range can
                 // never be cleared once set.
-                string s = value;
 
                 // Parse the input into uniform cell boundaries.
                 Regex rx = new Regex(@"^[a-zA-Z]{1,3}\d+(:[a-zA-Z]{1,3}\d+)?$");
 
                  // Validate the new cell range.
-                Match m = rx.Match(s);
+                Match m = rx.Match(value);
                 // The whole input must match, so "b12:c40xyz" and "b12:c" throw; columns of up
                 // to three letters match, so "AA1" is taken.
                 if (!m.Success)

@@ -206,8 +206,6 @@ namespace SolroNix.TalriTro
                 // rwCnt starts at 1 and is compared to Rows.Count, so the last row, usually the
                 // new-row placeholder, is skipped in the first two branches.
                 int rwCnt = 1;
-                // Parent is null when the grid is not placed directly on a TabPage.
-                TabPage Parent = this.Parent as TabPage;
                 int cnt = this.Rows.Count;
                 foreach (DataGridViewRow row in this.Rows)
                 {

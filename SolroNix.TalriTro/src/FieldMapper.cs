@@ -321,7 +321,7 @@ namespace SolroNix.TalriTro
                         // Only BasedOnColumn is filled; other cells of kept rows keep their
                         // values.
                         for (int i = 0; i < sList.Count; i++)
-                            emdg.Rows[i].Cells[emdg.BasedOnColumn].Value = sList[i].ToString();
+                            emdg.Rows[i].Cells[emdg.BasedOnColumn].Value = sList[i];
                     }
                 }
             }            
