@@ -80,10 +80,7 @@ namespace SolroNix.TalriTro
             }
         }
     }
-}
 
-namespace SolroNix.TalriTro
-{
     // Drop-down of a range of answers, mapped like ExcelMappedComboBox
     public class RangeDropDown : ExcelMappedComboBox
     {
