@@ -61,7 +61,7 @@ namespace SolroNix.TalriTro
                 // never be cleared once set.
 
                 // Parse the input into uniform cell boundaries.
-                Regex rx = new Regex(@"^[a-zA-Z]{1,3}\d+(:[a-zA-Z]{1,3}\d+)?$");
+                Regex rx = new Regex(ExcelUtils.CellRangePattern);
 
                  // Validate the new cell range.
                 Match m = rx.Match(value);

@@ -48,7 +48,7 @@ namespace SolroNix.TalriTro
                  if (value == null | value == "") return;
                  // One to three column letters and a row number, optionally ":" and another;
                  // anything else, such as "A1xyz", is rejected.
-                 System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(@"^[a-zA-Z]{1,3}\d+(:[a-zA-Z]{1,3}\d+)?$");
+                 System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(ExcelUtils.CellRangePattern);
                  System.Text.RegularExpressions.Match m = r.Match(value);
                  if (!m.Success) throw new System.ArgumentException();
                  _CellRange = m.Value;

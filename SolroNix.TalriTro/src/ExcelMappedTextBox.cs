@@ -45,7 +45,7 @@ namespace SolroNix.TalriTro
              set
              {
                  if (value == null | value == "") return;
-                 System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(@"^[a-zA-Z]{1,3}\d+(:[a-zA-Z]{1,3}\d+)?$");
+                 System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(ExcelUtils.CellRangePattern);
                  System.Text.RegularExpressions.Match m = r.Match(value);
                  if (!m.Success) throw new System.ArgumentException();
                  _CellRange = m.Value;

@@ -10,6 +10,12 @@ namespace SolroNix.TalriTro
     /// </summary>
     public class ExcelUtils
     {
+        /// <summary>
+        /// A cell or a range of two cells, as "B12" or "b12:AA40": one to three column letters and a
+        /// row number each; the mapped controls' CellRange must match it whole.
+        /// </summary>
+        internal const string CellRangePattern = @"^[a-zA-Z]{1,3}\d+(:[a-zA-Z]{1,3}\d+)?$";
+
         private XLWorkbook _workbook;
         private string _type;
 
