@@ -137,7 +137,7 @@ namespace SolroNix.TalriTro
             // Sends F2 to the grid so entering the cell opens the editor without a double click.
             // Mono types a sent F2 into the cell as a character: there, once the grid has entered
             // the cell, it begins the edit itself, if the grid has the focus that F2 would go to.
-            if (Type.GetType("Mono.Runtime") == null)
+            if (!ExcelMappedDataGridView.mono)
                 SendKeys.SendWait("{F2}");
             else
             {

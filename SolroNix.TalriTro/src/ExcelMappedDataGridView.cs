@@ -38,7 +38,7 @@ namespace SolroNix.TalriTro
         /// Mono's grid takes a sent arrow key as a move to another cell, so there the Tab handling
         /// sets the cell's editor and moves the current cell itself instead of sending keys.
         /// </summary>
-        private static readonly bool mono = Type.GetType("Mono.Runtime") != null;
+        internal static readonly bool mono = Type.GetType("Mono.Runtime") != null;
 
         [Category("Excel"), Description("Select the column this control is based on.")]
         public int BasedOnColumn
